@@ -1,0 +1,15 @@
+using Rendario.Applications.Perseus.Common.Views;
+using Rendario.Applications.Perseus.Common;
+using System.Windows.Controls;
+using System.Windows;
+using Rendario.Applications.Perseus.Plugin.Offline.Models;
+
+namespace Rendario.Applications.Perseus.Plugin.Offline.Views {
+    public partial class TileSetControl : UserControlBase
+    {
+        public TileSetControl()
+        {
+            InitializeComponent();
+        }
+    }
+}
