@@ -11,5 +11,13 @@ namespace Rendario.Applications.Perseus.Plugin.Offline.Views {
         {
             InitializeComponent();
         }
+
+        public TileSetControl(TileSet tileSet) : this()
+        {
+            label1TileSetName.Content = tileSet.Name;
+            textBoxDisplayName.Content = tileSet.DisplayName;
+            labelRowsColumns.Content = tileSet.Rows + " x " + tileSet.Columns;
+            labelOverlap.Content = tileSet.Overlap;
+        }
     }
 }
