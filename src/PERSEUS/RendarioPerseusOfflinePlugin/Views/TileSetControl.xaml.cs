@@ -14,7 +14,7 @@ namespace Rendario.Applications.Perseus.Plugin.Offline.Views {
 
         public TileSetControl(TileSet tileSet) : this()
         {
-            label1TileSetName.Content = tileSet.Name;
+            labelTileSetName.Content = tileSet.Name;
             textBoxDisplayName.Content = tileSet.DisplayName;
             labelRowsColumns.Content = tileSet.Rows + " x " + tileSet.Columns;
             labelOverlap.Content = tileSet.Overlap;
