@@ -15,7 +15,7 @@ namespace Rendario.Applications.Perseus.Plugin.Offline.Views {
         public TileSetControl(TileSet tileSet) : this()
         {
             labelTileSetName.Content = tileSet.Name;
-            textBoxDisplayName.Content = tileSet.DisplayName;
+            labelDisplayName.Content = tileSet.DisplayName;
             labelRowsColumns.Content = tileSet.Rows + " x " + tileSet.Columns;
             labelOverlap.Content = tileSet.Overlap;
         }
